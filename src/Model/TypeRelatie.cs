@@ -1,0 +1,7 @@
+using System.Text.Json.Serialization;
+
+namespace TorlaVo.Model;
+
+public class TypeRelatie : TypeCode
+{
+}

@@ -1,0 +1,11 @@
+namespace TorlaVo.Model;
+
+public class ContactParDriverOrganisationForView : List<ContactForView>
+{
+    public string DriverOrganisation { get; set; }
+
+    public ContactParDriverOrganisationForView(string driverOrganisation, List<ContactForView> contactForViews) : base(contactForViews)
+    {
+        DriverOrganisation = driverOrganisation;
+    }
+}
