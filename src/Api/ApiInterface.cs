@@ -58,10 +58,10 @@ public interface IMyLorvirexApi
     Task<ParametersResult> GetParametersWithFilter(string patientSsin, string driverOrganisation, string fromDate, string bronnen, string rollen);
 
     [Get("/users/{patientSsin}/parameters/print")]
-    Task<Bestand> PrintParameters(string patientSsin, string driverOrganisation, string bronnen, string rollen);
+    Task<VerslagBestand> PrintParameters(string patientSsin, string driverOrganisation, string bronnen, string rollen);
 
     [Get("/users/{patientSsin}/parameter/{fromDate}/print")]
-    Task<Bestand> PrintParametersWithFilter(string patientSsin, string driverOrganisation, string fromDate, string bronnen, string rollen);
+    Task<VerslagBestand> PrintParametersWithFilter(string patientSsin, string driverOrganisation, string fromDate, string bronnen, string rollen);
 
     [Get("/users/{patientSsin}/profielen")]
     Task<PagedResult<FullProfiel>> GetProfielen(string patientSsin, string driverOrganisation, string descending, [Query] PaginatedRequest paginatedRequest);

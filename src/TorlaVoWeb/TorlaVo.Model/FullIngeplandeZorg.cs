@@ -14,11 +14,11 @@ public class FullIngeplandeZorg : IdentifiableEntityWithPatient
     public string Datum { get; set; }
 
     [JsonPropertyName("startuur")]
-    [JsonConverter(typeof(StringToDateTimeCoverter))]
+    [JsonConverter(typeof(StringToDateTimeConverter))]
     public DateTime StartUur { get; set; }
 
     [JsonPropertyName("einduur")]
-    [JsonConverter(typeof(StringToDateTimeCoverter))]
+    [JsonConverter(typeof(StringToDateTimeConverter))]
     public DateTime EindUur { get; set; }
 
     [JsonPropertyName("dagdeel")]

@@ -5,7 +5,7 @@ namespace TorlaVo.Model;
 public class AccessTokens : IdentifiableEntity
 {
     [JsonPropertyName("consumer")]
-    public Consumer Consumer { get; set; }
+    public OrganisationConsumer Consumer { get; set; }
 
     [JsonPropertyName("consumerKey")]
     public string ConsumerKey { get; set; }

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
+using JetBrains.Annotations;
 using TorlaVo.Model.Annotations;
 
 namespace TorlaVo.Model;

@@ -1,0 +1,9 @@
+namespace TorlaVo.Model.Common;
+
+public enum AccessChannel
+{
+    EHEALTH,
+    EMD,
+    HOSPITAL,
+    COZO
+}

@@ -1,0 +1,7 @@
+namespace TorlaVo.Model.Common;
+
+public enum AdminRoles
+{
+    SUPER_ADMIN,
+    ADMIN
+}

@@ -1,0 +1,5 @@
+namespace TorlaVo.Model.Common;
+
+public enum ErrorType
+{
+}

@@ -1,0 +1,7 @@
+namespace TorlaVo.Model.Common;
+
+public enum TypeZorgDossier
+{
+    WONDZORG,
+    DIABETES
+}

@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace TorlaVo.Model;
+
+public class TokenResponse
+{
+    [JsonPropertyName("token")]
+    public string Token { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace TorlaVo.Model;
+
+public class Trustedperson
+{
+}
