@@ -152,5 +152,19 @@ public class ModelRuleTests
         Assert.True(await store.DeleteAsync("auth"));
         Assert.False(await store.DeleteAsync("auth"));
         Assert.Null(await store.GetAsync("auth"));
+
+        var signInAndOut = Task.Run(async () =>
+        {
+            for (var i = 0; i < 100_000; i++)
+            {
+                await store.SetAsync("auth", "t1");
+                await store.DeleteAsync("auth");
+            }
+        });
+        while (!signInAndOut.IsCompleted)
+        {
+            await store.GetAsync("auth");
+        }
+        await signInAndOut;
     }
 }

@@ -24,6 +24,6 @@ public class TokenStore : ITokenStore
 
     public async Task<string?> GetAsync(string key)
     {
-        return _items.ContainsKey(key) ? _items[key] : null;
+        return _items.TryGetValue(key, out var token) ? token : null;
     }
 }
