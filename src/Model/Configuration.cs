@@ -56,8 +56,7 @@ public class Configuration
         string jsonText;
         var assembly = typeof(Configuration).GetTypeInfo().Assembly;
 
-        const string ps = "MyLORVIREX.Model." + "{0}";
-        using (var stream = assembly.GetManifestResourceStream(string.Format(ps, filename)))
+        using (var stream = assembly.GetManifestResourceStream("MyLORVIREX.Model." + filename))
         using (var reader = new System.IO.StreamReader(stream))
             jsonText = reader.ReadToEnd();
 
