@@ -36,7 +36,7 @@ public class Adres : IdentifiableEntityWithPatient
             var fullAddress = Straat + " " + Huisnummer;
             if (!string.IsNullOrWhiteSpace(Busnummer))
             {
-                return fullAddress += " / " + Busnummer;
+                return fullAddress + " / " + Busnummer;
             }
 
             return fullAddress;
