@@ -5,9 +5,9 @@ namespace TorlaVo.Model;
 
 public class Patient
 {
-    [JsonPropertyName(TorlaVo.Model.UserRole.CareTeam)]
+    [JsonPropertyName(UserRole.CareTeam)]
     public CareTeam[] CareTeam { get; set; }
 
-    [JsonPropertyName("TRUSTEDPERSON")]
+    [JsonPropertyName(UserRole.TrustedPerson)]
     public Trustedperson[] TrustedPerson { get; set; }
 }
