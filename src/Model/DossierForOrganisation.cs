@@ -4,7 +4,7 @@ namespace TorlaVo.Model;
 
 public class DossierForOrganisation : IdentifiableEntity
 {
-    [JsonPropertyName("dossierForMainOrganisation")]
+    [JsonPropertyName("@type")]
     public string Type { get; set; }
 
     [JsonPropertyName("voorgeschrevenZorgen")]

@@ -55,7 +55,7 @@ public class ApiTests
                 {"contactsForMainOrganisation":{"driverOrganisation":"ORG1","contactpersonen":[{"voornaam":"Jan","naam":"Peeters","toegangsrecht":{"source":"EHEALTH"}}]}}
                 """,
             ["GET /patients/85010112345/departement-contact"] = """{"departmentForMainOrganisation":{"departmentContacts":[{"naam":"Noord"}]}}""",
-            ["GET /users/85010112345/dossier"] = """{"dossierForMainOrganisation":{"allergieen":[{"datumDiagnose":"2023-05-01"}]}}""",
+            ["GET /users/85010112345/dossier"] = """{"dossierForMainOrganisation":{"@type":"THUISZORG","allergieen":[{"datumDiagnose":"2023-05-01"}]}}""",
             ["GET /users/85010112345/externeHulpverlener"] = """{"externalRescuersForMainOrganisation":{"externalRescuers":[{"naam":"Apotheek"}]}}""",
             ["GET /patients/85010112345/dossieronderdelen"] = """[{"omschrijving":"Medicatie"}]""",
             ["GET /users/search"] = """[{"naam":"Peeters"}]""",
@@ -72,7 +72,8 @@ public class ApiTests
         var contact = (await api.GetContactpersonen(S, Org)).ContactsForMainOrganisation.Contactpersonen[0];
         Assert.Equal(("Jan Peeters", AccessChannel.EHEALTH), (contact.FullName, contact.Toegangsrecht.Source));
         Assert.Equal("Noord", (await api.GetDepartementContact(S, Org)).DepartmentForMainOrganisation.DepartementContacts[0].Naam);
-        Assert.Equal("01/05/2023", (await api.GetDossier(S, Org)).DossierForMainOrganisation.Allergieen[0].DatumDiagnose);
+        var dossier = (await api.GetDossier(S, Org)).DossierForMainOrganisation;
+        Assert.Equal(("THUISZORG", "01/05/2023"), (dossier.Type, dossier.Allergieen[0].DatumDiagnose));
         Assert.Equal("Apotheek", (await api.GetExterneHulpverlener(S, Org)).ExternalRescuersForMainOrganisation.ExternalRescuers[0].Naam);
         Assert.Equal("Medicatie", (await api.GetDossieronderdelen(S, Org, UserRole.Doctor))[0].Omschrijving);
         Assert.Equal("Peeters", (await api.SearchPatients("Peet"))[0].Naam);
